@@ -1,0 +1,49 @@
+using System.Reflection;
+using UnityEngine;
+using Unity.VisualScripting;
+
+namespace Unity.VisualScripting.Generated.Aot
+{
+    public partial class AotStubs
+    {
+        /// <summary>
+        /// Preserve stops the linker stripping this method, so the operator and invoker types it
+        /// names stay in AOT builds for visual scripting.
+        /// </summary>
+        [UnityEngine.Scripting.Preserve]
+        public static void Unity_VisualScripting_StateMachine_op_Implicit()
+        {
+            // Values are defaults because the method only has to mention the operator; running it
+            // would pass a null MethodInfo to the invoker.
+            UnityEngine.Object a = default(UnityEngine.Object);
+            var a1 = (bool)a;
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker0.Invoke(null, a);
+            // Both Invoke overloads are named so each generic instantiation is compiled ahead of
+            // time.
+            invoker0.Invoke(null);
+        }
+        [UnityEngine.Scripting.Preserve]
+        public static void Unity_VisualScripting_StateMachine_op_Equality()
+        {
+            UnityEngine.Object a = default(UnityEngine.Object);
+            UnityEngine.Object b = default(UnityEngine.Object);
+            var a1 = a == b;
+            // The generic arguments must match the operator signature exactly, or the AOT
+            // instantiation will not be the one used at runtime.
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker0.Invoke(null, a, b);
+            invoker0.Invoke(null);
+        }
+        [UnityEngine.Scripting.Preserve]
+        public static void Unity_VisualScripting_StateMachine_op_Inequality()
+        {
+            UnityEngine.Object a = default(UnityEngine.Object);
+            UnityEngine.Object b = default(UnityEngine.Object);
+            var a1 = a != b;
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker0.Invoke(null, a, b);
+            invoker0.Invoke(null);
+        }
+    }
+}
