@@ -19,13 +19,19 @@ public static class AotScan
 
     public static void Main()
     {
-        foreach (MethodInfo stub in typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static))
+        foreach (MethodInfo stub in Stubs())
         {
-            if (stub.IsDefined(typeof(PreserveAttribute)))
-            {
-                Console.WriteLine(stub.Name + ": " + string.Join(", ", References(stub)));
-            }
+            Console.WriteLine(stub.Name + ": " + string.Join(", ", References(stub)));
         }
+    }
+
+    /// <summary>
+    /// The public static AotStubs methods marked [Preserve], the ones the AOT build reads.
+    /// </summary>
+    public static IEnumerable<MethodInfo> Stubs()
+    {
+        return typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static)
+            .Where(stub => stub.IsDefined(typeof(PreserveAttribute)));
     }
 
     /// <summary>

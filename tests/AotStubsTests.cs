@@ -1,7 +1,5 @@
 using System.Linq;
 using System.Reflection;
-using Unity.VisualScripting.Generated.Aot;
-using UnityEngine.Scripting;
 using Xunit;
 
 public class AotStubsTests
@@ -9,9 +7,7 @@ public class AotStubsTests
     [Fact]
     public void EachPreservedStubKeepsItsOperatorAndInvoker()
     {
-        MethodInfo[] stubs = typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static)
-            .Where(stub => stub.IsDefined(typeof(PreserveAttribute)))
-            .ToArray();
+        MethodInfo[] stubs = AotScan.Stubs().ToArray();
         Assert.Equal(349, stubs.Length);
         foreach (MethodInfo stub in stubs)
         {
