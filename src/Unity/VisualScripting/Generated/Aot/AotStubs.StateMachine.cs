@@ -15,35 +15,35 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Values are defaults because the method only has to mention the operator; running it
             // would pass a null MethodInfo to the invoker.
-            UnityEngine.Object a = default(UnityEngine.Object);
-            var a1 = (bool)a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            invoker0.Invoke(null, a);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
             // Both Invoke overloads are named so each generic instantiation is compiled ahead of
             // time.
-            invoker0.Invoke(null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Equality()
         {
-            UnityEngine.Object a = default(UnityEngine.Object);
-            UnityEngine.Object b = default(UnityEngine.Object);
-            var a1 = a == b;
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             // The generic arguments must match the operator signature exactly, or the AOT
             // instantiation will not be the one used at runtime.
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            invoker0.Invoke(null, a, b);
-            invoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Inequality()
         {
-            UnityEngine.Object a = default(UnityEngine.Object);
-            UnityEngine.Object b = default(UnityEngine.Object);
-            var a1 = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            invoker0.Invoke(null, a, b);
-            invoker0.Invoke(null);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
