@@ -27,12 +27,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// bool operators are declared on UnityEngine.Object and derived types inherit them.
 			// The stub name records the derived type, but the operator that gets preserved is the
 			// same one. The default values never matter.
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
 			// A bare comparison is not a valid C# statement, so the result goes to a discard.
 			// Writing the operator out in source makes the compiler bind to the overloaded
 			// inequality on UnityEngine.Object rather than to plain reference comparison.
-			_ = i != u;
+			_ = arg0 != arg1;
 
 			// The type arguments mirror the operator signature: two Object parameters and a bool
 			// result. Ahead-of-time compilation only produces native code for closed generic types
@@ -43,7 +43,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The first argument is null because the operator is static and has no target
 			// instance. Passing the two operands references the overload that takes them as
 			// separate arguments.
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			// The second overload is referenced as well, so its code also exists for this
 			// instantiation. Keep both calls when the pattern is copied for another operator.
 			invoker.Invoke(null);
@@ -56,17 +56,17 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Toggle_op_Implicit()
 		{
-			UnityEngine.Object i = default;
+			UnityEngine.Object arg0 = default;
 			// The cast calls the implicit bool operator on UnityEngine.Object, which gives false
 			// for a null or destroyed object. A cast on its own is not a valid statement, so the
-			// result is assigned to a variable.
-			bool out4 = (bool)i;
+			// result goes to a discard.
+			_ = (bool)arg0;
 
 			// This invoker has one Object parameter and a bool result to match the conversion.
 			// That makes it a different closed invoker type from the two-operand one used by the
 			// comparison stubs, so it needs its own instantiation.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -77,201 +77,201 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Toggle_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
 			// As in the inequality case, this binds to the overloaded equality on
 			// UnityEngine.Object, under which a destroyed object compares equal to null.
-			_ = i == u;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Toggle_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_ToggleGroup_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out12 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_ToggleGroup_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_ToggleGroup_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out18 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_BaseMeshEffect_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_BaseMeshEffect_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Outline_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out25 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Outline_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Outline_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out32 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_PositionAsUV1_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_PositionAsUV1_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Shadow_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out39 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Shadow_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Shadow_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -283,70 +283,70 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out46 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out53 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -357,350 +357,350 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out60 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out67 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out74 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out81 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out88 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out95 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out102 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out109 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out116 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out123 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i != u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 != arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -712,23 +712,23 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
 		{
-			UnityEngine.Object i = default;
-			bool out130 = (bool)i;
+			UnityEngine.Object arg0 = default;
+			_ = (bool)arg0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
 		{
-			UnityEngine.Object i = default;
-			UnityEngine.Object u = default;
-			_ = i == u;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			_ = arg0 == arg1;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invoker.Invoke(null, i, u);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 		#endregion
