@@ -20,8 +20,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             // Writing the comparison puts a real call to UnityEngine.Object's inequality operator
             // into the compiled code. With both sides default it compares null with null and
-            // yields false. The local is never read.
-            var a = arg0 != arg1;
+            // yields false. The result is discarded.
+            _ = arg0 != arg1;
             // Constructing the invoker with these generic arguments makes the compiler emit this
             // exact instantiation. Null is passed for the member it wraps, because the object is
             // built only so that the instantiation is compiled.
@@ -43,7 +43,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The cast calls UnityEngine.Object's implicit bool operator, the truth test a visual
             // script uses to check whether an object is still alive. A null argument gives false,
             // and so does a destroyed object.
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             // This invoker has only two generic arguments: the single operand and the bool result.
             // A one-operand stub has to keep this shape, or the one-operand instantiation is not
             // emitted.
@@ -64,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object's equality operator treats a destroyed object as equal to null,
             // so this is not a plain reference comparison. With two default arguments it yields
             // true.
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -74,7 +74,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -108,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Asset_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -176,7 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -223,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -234,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputField_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -267,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -277,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -394,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Settings_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -434,7 +434,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -503,7 +503,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -514,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -524,7 +524,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -533,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -544,7 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -554,7 +554,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -563,7 +563,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -584,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Text_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -604,7 +604,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -614,7 +614,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             // The cast yields false for a missing graph asset, which lets a script branch on
             // whether a graph is assigned.
-            var a = (System.Boolean) arg0;
+            _ = (System.Boolean) arg0;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0);
             c.Invoke(null);
@@ -638,7 +638,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             // With both arguments default this compares null with null and yields true. The result
             // is discarded.
-            var a = arg0 == arg1;
+            _ = arg0 == arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var a = arg0 != arg1;
+            _ = arg0 != arg1;
             var c = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             c.Invoke(null, arg0, arg1);
             c.Invoke(null);
